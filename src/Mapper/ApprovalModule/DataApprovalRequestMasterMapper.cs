@@ -1,0 +1,60 @@
+using HIS.DBConnect.Entities.ApprovalModule;
+using HIS.Models.Dtos.ApprovalModule;
+using HIS.Models.Interface;
+
+namespace HIS.DBConnect.Mapper.ApprovalModule
+{
+    /// <summary>
+    /// Maps only the identity, tenant, entity, soft-delete and audit fields; anything else on the
+    /// request record is left at its default in both directions.
+    /// </summary>
+    public class DataApprovalRequestMasterMapper : IEntityMapper<DataApprovalRequestMaster, DataApprovalRequestMasterDTO>
+    {
+        public DataApprovalRequestMaster? ToEntity(DataApprovalRequestMasterDTO dto)
+        {
+            // A null DTO yields null rather than throwing, so callers must check the result before
+            // saving.
+            if (dto == null)
+            {
+                return null;
+            }
+            return new DataApprovalRequestMaster
+            {
+                Id = dto.Id,
+                IsActive = dto.IsActive,
+                IsDelete = dto.IsDelete,
+                TenantId = dto.TenantId,
+                EntityId = dto.EntityId,
+                CreatedBy = dto.CreatedBy,
+                CreatedOn = dto.CreatedOn,
+                ModifyBy = dto.ModifyBy,
+                ModifyOn = dto.ModifyOn
+            };
+        }
+
+        public DataApprovalRequestMasterDTO? ToDto(DataApprovalRequestMaster entity)
+        {
+            // Null in gives null out, which lets a lookup miss pass straight through to the
+            // caller.
+            if (entity == null)
+            {
+                return null;
+            }
+
+            return new DataApprovalRequestMasterDTO
+            {
+                Id = entity.Id,
+                IsActive = entity.IsActive,
+                IsDelete = entity.IsDelete,
+                TenantId = entity.TenantId,
+                EntityId = entity.EntityId,
+                CreatedBy = entity.CreatedBy,
+                CreatedOn = entity.CreatedOn,
+                ModifyBy = entity.ModifyBy,
+                ModifyOn = entity.ModifyOn
+            };
+        }
+
+    }
+
+}

@@ -1,0 +1,62 @@
+using HIS.Models.Dtos;
+using HIS.Models.Dtos.CommonModule.Master;
+using HIS.Models.Interface;
+using HIS.DBConnect.Entities.CommonModule;
+using System.Linq.Expressions;
+
+namespace HIS.DBConnect.Mapper.Master
+{
+    /// <summary>
+    /// Maps links between a discount and a sub-service, carrying the two identifiers plus the
+    /// common flags.
+    /// </summary>
+    public class ServiceDiscountMappingMapper : IEntityMapper<ServiceDiscountMapping, ServiceDiscountMappingDTO>
+    {
+        /// <summary>
+        /// A null entity throws NullReferenceException. The identifiers are copied without any
+        /// lookup.
+        /// </summary>
+        public ServiceDiscountMappingDTO ToDto(ServiceDiscountMapping entity)
+        {
+            // Audit fields are written after construction via BaseDTO, so they target the base
+            // members.
+            var dto = new ServiceDiscountMappingDTO
+            {
+                Id = entity.Id,
+                DiscountId = entity.DiscountId,
+                SubServiceId = entity.SubServiceId,
+                IsActive = entity.IsActive,
+                IsDelete = entity.IsDelete,
+                TenantId = entity.TenantId,
+                EntityId = entity.EntityId
+            };
+            ((BaseDTO)dto).CreatedBy = entity.CreatedBy;
+            ((BaseDTO)dto).CreatedOn = entity.CreatedOn;
+            ((BaseDTO)dto).ModifyBy = entity.ModifyBy;
+            ((BaseDTO)dto).ModifyOn = entity.ModifyOn;
+            return dto;
+        }
+
+        /// <summary>
+        /// Returns a new entity. Duplicate pairs and audit values pass through as the caller sends
+        /// them.
+        /// </summary>
+        public ServiceDiscountMapping ToEntity(ServiceDiscountMappingDTO dto)
+        {
+            return new ServiceDiscountMapping
+            {
+                Id = dto.Id,
+                DiscountId = dto.DiscountId,
+                SubServiceId = dto.SubServiceId,
+                IsActive = dto.IsActive,
+                IsDelete = dto.IsDelete,
+                TenantId = dto.TenantId,
+                EntityId = dto.EntityId,
+                CreatedBy = ((BaseDTO)dto).CreatedBy,
+                CreatedOn = ((BaseDTO)dto).CreatedOn,
+                ModifyBy = ((BaseDTO)dto).ModifyBy,
+                ModifyOn = ((BaseDTO)dto).ModifyOn
+            };
+        }
+    }
+}
