@@ -1,7 +1,5 @@
 using System.ComponentModel.DataAnnotations.Schema;
-using HIS.DBConnect.EntityConfig.Appointment;
 using HIS.DBConnect.Entities.UserModule;
-using HIS.Models.AppointmentDTO;
 using HIS.DBConnect.Entities.CommonModule;
 namespace HIS.DBConnect.Entities.AppointmentModule
 {

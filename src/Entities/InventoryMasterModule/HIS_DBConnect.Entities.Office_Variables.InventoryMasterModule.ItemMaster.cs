@@ -1,7 +1,4 @@
 #nullable disable
-using HIS.DBConnect.Entities.LabInvestigationModule;
-using HIS.DBConnect.Entities.OfficeModule;
-using HIS.DBConnect.Entities.RadiologyModule;
 using HIS.DBConnect.Entities.UserModule;
 using HIS.Models;
 using System;

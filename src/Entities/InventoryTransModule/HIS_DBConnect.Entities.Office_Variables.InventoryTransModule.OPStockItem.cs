@@ -1,6 +1,5 @@
 #nullable disable
 using HIS.DBConnect.Entities.InventoryMasterModule;
-using HIS.DBConnect.Entities.OPModule;
 using HIS.DBConnect.Entities.UserModule;
 using System;
 using System.ComponentModel.DataAnnotations.Schema;

@@ -1,0 +1,19 @@
+namespace HIS.Models.Dtos.CommonModule
+{
+    public class FinancialMasterDTO : BaseDTO
+    {
+        public Guid Id { get; set; }
+        public string? YearName { get; set; }
+        public DateTime? FromDate { get; set; }
+        public DateTime? ToDate { get; set; }
+        public bool? IsLocked { get; set; }
+        public long? VersionNumber { get; set; }
+        public int? ExternalCode { get; set; }
+        public string? HISNumber { get; set; }
+        public string? UnderUserApporval { get; set; }
+        public bool IsActive { get; set; }
+        public bool IsDelete { get; set; }
+        public Guid TenantId { get; set; }
+        public Guid EntityId { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+namespace HIS.Models.Dtos.OPDMasterModule
+{
+    public class OPD_AppointmentTypeMasterDTO : BaseDTO
+    {
+        public Guid Id { get; set; }
+        public string? Code { get; set; }
+        public string? Name { get; set; }
+        public int? DefaultDurationMinutes { get; set; }
+        public string? ColorCode { get; set; }
+        public bool IsActive { get; set; }
+        public bool IsDelete { get; set; }
+        public Guid TenantId { get; set; }
+        public Guid EntityId { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+namespace HIS.Models.Dtos.OPDMasterModule
+{
+    public class OPD_AssessmentMasterDTO : BaseDTO
+    {
+        public Guid Id { get; set; }
+        public string? Code { get; set; }
+        public string? Name { get; set; }
+        public string? Category { get; set; }
+        public string? Description { get; set; }
+        public string? NormalFindings { get; set; }
+        public int? DisplayOrder { get; set; }
+        public bool IsActive { get; set; }
+        public bool IsDelete { get; set; }
+        public Guid TenantId { get; set; }
+        public Guid EntityId { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+namespace HIS.Models.Dtos.OPDMasterModule
+{
+    public class OPD_SpecimenTypeMasterDTO : BaseDTO
+    {
+        public Guid Id { get; set; }
+        public string? Code { get; set; }
+        public string? Name { get; set; }
+        public string? CollectionMethod { get; set; }
+        public string? StorageRequirements { get; set; }
+        public int? ValidityHours { get; set; }
+        public bool IsActive { get; set; }
+        public bool IsDelete { get; set; }
+        public Guid TenantId { get; set; }
+        public Guid EntityId { get; set; }
+    }
+}

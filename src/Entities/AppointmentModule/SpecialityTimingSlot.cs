@@ -1,0 +1,6 @@
+namespace HIS.DBConnect.Entities.AppointmentModule
+{
+    public class SpecialityTimingSlot : BaseClass
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace HIS.DBConnect.Entities.ApprovalModule
+{
+    public class DataApprovalDelegationMaster : BaseClass
+    {
+    }
+}

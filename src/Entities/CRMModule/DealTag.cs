@@ -1,0 +1,8 @@
+namespace HIS.DBConnect.Entities.CRMModule
+{
+    public class DealTag
+    {
+        public Guid DealId { get; set; }
+        public Guid TagId { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace HIS.DBConnect.Entities.CRMModule
+{
+    public class EmailLog : BaseClass
+    {
+    }
+}

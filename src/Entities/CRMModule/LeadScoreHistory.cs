@@ -1,0 +1,7 @@
+namespace HIS.DBConnect.Entities.CRMModule
+{
+    public class LeadScoreHistory : BaseClass
+    {
+        public Guid LeadId { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace HIS.DBConnect.Entities.OPDMasterModule
+{
+    public class OPD_DrugInteractionMaster : BaseClass
+    {
+    }
+}
