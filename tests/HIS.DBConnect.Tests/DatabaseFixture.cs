@@ -30,6 +30,27 @@ namespace HIS.DBConnect.Tests
 
         public HISDBConnect NewContext() => new HISDBConnect(_options);
 
+        /// <summary>
+        /// Puts an entity or DTO under the test tenant and entity, so foreign keys to them hold.
+        /// </summary>
+        public T Own<T>(T row) where T : notnull
+        {
+            row.GetType().GetProperty("TenantId")?.SetValue(row, TenantId);
+            row.GetType().GetProperty("EntityId")?.SetValue(row, EntityId);
+            return row;
+        }
+
+        /// <summary>
+        /// Adds the rows under the test tenant in one SaveChanges.
+        /// </summary>
+        public void Save(params object[] rows)
+        {
+            using var db = NewContext();
+            foreach (var row in rows)
+                db.Add(Own(row));
+            db.SaveChanges();
+        }
+
         public void Dispose()
         {
             using var db = NewContext();
