@@ -2,10 +2,11 @@ using HIS.DBConnect;
 using HIS.DBConnect.Entities.AppointmentModule;
 using HIS.DBConnect.Entities.PatientModule;
 using HIS.DBConnect.Entities.UserModule;
+using HIS.DBConnect.Mapper.PatientModule;
 using Microsoft.EntityFrameworkCore;
 
 // Opens the data layer on PostgreSQL, creates the schema, stores a tenant, an entity, a patient
-// and an appointment for that patient, then reads them back.
+// and an appointment for that patient, then reads them back; the patient is printed as its DTO.
 var connectionString = Environment.GetEnvironmentVariable("HIS_DB_CONNECTION")
     ?? "Host=localhost;Database=his_example;Username=postgres;Password=postgres";
 var options = new DbContextOptionsBuilder<HISDBConnect>().UseNpgsql(connectionString).Options;
@@ -39,6 +40,7 @@ using (var db = new HISDBConnect(options))
     var entity = db.Entities.AsNoTracking().Single(e => e.Id == patient.EntityId);
     Console.WriteLine($"Tenant:      {tenant.TenantName}");
     Console.WriteLine($"Entity:      {entity.EntityName}");
-    Console.WriteLine($"Patient:     {patient.Title} {patient.PatientName} {patient.PatientLastName} ({patient.ContactNumber})");
+    var patientDto = new PatientMapper().ToDto(patient)!;
+    Console.WriteLine($"Patient:     {patientDto.Title} {patientDto.PatientName} {patientDto.PatientLastName} ({patientDto.ContactNumber}), id {patientDto.Id}");
     Console.WriteLine($"Appointment: {appointment.AppointmentNumber} on {appointment.AppointmentDate:yyyy-MM-dd} {appointment.StartTime:hh\\:mm}-{appointment.EndTime:hh\\:mm}, {appointment.Status}");
 }
