@@ -2,6 +2,9 @@ using Microsoft.AspNetCore.Identity;
 
 namespace HIS.DBConnect.Entities
 {
+    /// <summary>
+    /// Identity role with Guid key, scoped to a tenant and entity.
+    /// </summary>
     public class CustomUserRole : IdentityRole<Guid>
     {
         public Guid TenantId { get; set; }

@@ -1,5 +1,8 @@
 namespace HIS.Models.Dtos.InvoiceModule
 {
+    /// <summary>
+    /// Held by HISDBConnect as a table of its own; only its key is used so far.
+    /// </summary>
     public class InvoiceServiceItemDetailDTO
     {
         public Guid Id { get; set; }

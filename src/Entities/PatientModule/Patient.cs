@@ -12,7 +12,7 @@ namespace HIS.DBConnect.Entities.PatientModule
         public Guid? ResidencyId { get; set; }
         public string? Gender { get; set; }
         public string? ContactNumber { get; set; }
-        public Guid? EmailId { get; set; }
+        public string? EmailId { get; set; }
         public string? Religion { get; set; }
         public string? CityLocal { get; set; }
         public string? BloodGroup { get; set; }

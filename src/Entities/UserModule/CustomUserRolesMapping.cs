@@ -3,6 +3,9 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace HIS.DBConnect.Entities.UserModule
 {
+    /// <summary>
+    /// The user–role join of the Identity context; its key and cascades are set in OnModelCreating.
+    /// </summary>
     public class CustomUserRolesMapping : IdentityUserRole<Guid>
     {
         public Guid TenantId { get; set; }

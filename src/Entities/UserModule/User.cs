@@ -2,6 +2,9 @@ using Microsoft.AspNetCore.Identity;
 
 namespace HIS.DBConnect.Entities.UserModule
 {
+    /// <summary>
+    /// Identity user with Guid key, carrying the tenant, profile and audit fields.
+    /// </summary>
     public class User : IdentityUser<Guid>
     {
         public string? Firstname { get; set; }
