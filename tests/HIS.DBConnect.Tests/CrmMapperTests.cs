@@ -21,6 +21,10 @@ namespace HIS.DBConnect.Tests
             Assert.Empty(MapperRoundTrip.Lost(MapperRoundTrip.NewMapper(folder, mapper)));
 
         [Fact]
+        public void AContactMappedWithoutAStageStartsAsALead() =>
+            MapperRoundTrip.AssertEntityDefaultsSurvive("CRMModule", nameof(ContactMapper));
+
+        [Fact]
         public void ALeadAndAContactMadeFromItAreStoredAndReadBack()
         {
             var leadMapper = new LeadMapper();

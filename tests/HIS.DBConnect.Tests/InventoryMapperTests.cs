@@ -30,6 +30,18 @@ namespace HIS.DBConnect.Tests
         [MemberData(nameof(Mappers))]
         public void ANullInputGivesNull(string folder, string mapper) => MapperRoundTrip.AssertNullGivesNull(folder, mapper);
 
+        /// <summary>
+        /// Country, currency, temperature unit, indent date and visibility keep the entity's defaults
+        /// when the DTO leaves them out.
+        /// </summary>
+        [Theory]
+        [InlineData("InventoryMasterModule", nameof(VendorMasterMapper))]
+        [InlineData("InventoryMasterModule", nameof(ItemStorageConditionMapper))]
+        [InlineData("InventoryTransModule", "IndentItemMapper")]
+        [InlineData("InventoryTransModule", "IndentMasterMapper")]
+        public void ADtoLeftAtItsDefaultsKeepsTheEntityDefaults(string folder, string mapper) =>
+            MapperRoundTrip.AssertEntityDefaultsSurvive(folder, mapper);
+
         [Fact]
         public void ItemMasterCarriesStorageCondtionIdToStorageConditionId()
         {

@@ -62,6 +62,26 @@ namespace HIS.DBConnect.Tests
                 Assert.Equal(audit[property.Name], property.GetValue(dto));
         }
 
+        /// <summary>
+        /// Maps a DTO left at its defaults to the entity and asserts that every member the two
+        /// share holds the value a new entity starts with (times within a minute).
+        /// </summary>
+        public static void AssertEntityDefaultsSurvive(string folder, string mapper)
+        {
+            var instance = NewMapper(folder, mapper);
+            var types = MapperInterface(instance.GetType())!.GetGenericArguments();
+            var fresh = Activator.CreateInstance(types[0])!;
+            var mapped = ToEntity(instance, Activator.CreateInstance(types[1]))!;
+            foreach (var property in types[0].GetProperties().Where(p => types[1].GetProperty(p.Name) != null))
+            {
+                var (expected, actual) = (property.GetValue(fresh), property.GetValue(mapped));
+                if (expected is DateTime start && actual is DateTime end)
+                    Assert.True((end - start).Duration() < TimeSpan.FromMinutes(1), property.Name);
+                else
+                    Assert.True(Equals(expected, actual), $"{property.Name}: {expected} became {actual}");
+            }
+        }
+
         public static object? ToDto(object mapper, object? entity) =>
             MapperInterface(mapper.GetType())!.GetMethod("ToDto")!.Invoke(mapper, new[] { entity });
 

@@ -34,6 +34,16 @@ namespace HIS.DBConnect.Tests
             MapperRoundTrip.AssertAuditFieldsReachTheDto(new OPD_WaitlistMapper());
 
         [Fact]
+        public void ADrugInteractionCheckNotYetFilledInIsStored()
+        {
+            var dto = _db.Own(new OPD_DrugInteractionCheckDTO { Id = Guid.NewGuid() });
+            _db.Save(new OPD_DrugInteractionCheckMapper().ToEntity(dto));
+
+            using var db = _db.NewContext();
+            Assert.Equal(string.Empty, db.OPD_DrugInteractionCheck.Single(c => c.Id == dto.Id).Severity);
+        }
+
+        [Fact]
         public void ADiagnosisMasterMappedWithToEntityIsStoredAndReadBack()
         {
             var mapper = new OPD_DiagnosisMasterMapper();

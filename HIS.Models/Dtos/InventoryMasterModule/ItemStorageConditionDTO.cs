@@ -17,6 +17,6 @@ namespace HIS.Models.Dtos.InventoryMasterModule
         public bool IsDelete { get; set; }
         public Guid TenantId { get; set; }
         public Guid EntityId { get; set; }
-        public string? TemperatureUnit { get; set; }
+        public string? TemperatureUnit { get; set; } = "°C";
     }
 }

@@ -16,11 +16,11 @@ namespace HIS.Models.Dtos.InventoryMasterModule
         public string? AddressLine2 { get; set; }
         public string? City { get; set; }
         public string? StateProvince { get; set; }
-        public string Country { get; set; }
+        public string Country { get; set; } = "Saudi Arabia";
         public string? PostalCode { get; set; }
         public decimal? CreditLimit { get; set; }
         public int? CreditDays { get; set; }
-        public string CurrencyCode { get; set; }
+        public string CurrencyCode { get; set; } = "SAR";
         public string? PaymentTerms { get; set; }
         public string? BankName { get; set; }
         public string? IBAN { get; set; }

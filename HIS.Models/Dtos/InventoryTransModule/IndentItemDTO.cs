@@ -6,7 +6,7 @@ namespace HIS.Models.Dtos.InventoryTransModule
         public Guid? IndentId { get; set; }
         public Guid? ItemId { get; set; }
         public decimal? Quantity { get; set; }
-        public bool? IsShow { get; set; }
+        public bool? IsShow { get; set; } = true;
         public string? Remarks { get; set; }
         public bool IsActive { get; set; }
         public bool IsDelete { get; set; }

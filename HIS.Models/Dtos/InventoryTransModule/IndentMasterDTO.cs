@@ -4,8 +4,8 @@ namespace HIS.Models.Dtos.InventoryTransModule
     {
         public Guid Id { get; set; }
         public string? IndentNo { get; set; }
-        public DateTime? IndentDate { get; set; }
-        public bool? IsShow { get; set; }
+        public DateTime? IndentDate { get; set; } = DateTime.UtcNow;
+        public bool? IsShow { get; set; } = true;
         public bool IsActive { get; set; }
         public bool IsDelete { get; set; }
         public Guid TenantId { get; set; }

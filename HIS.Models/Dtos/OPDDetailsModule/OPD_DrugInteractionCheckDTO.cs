@@ -6,8 +6,8 @@ namespace HIS.Models.Dtos.OPDDetailsModule
         public Guid? PrescriptionId { get; set; }
         public Guid? Medicine1Id { get; set; }
         public Guid? Medicine2Id { get; set; }
-        public string InteractionType { get; set; }
-        public string Severity { get; set; }
+        public string InteractionType { get; set; } = string.Empty;
+        public string Severity { get; set; } = string.Empty;
         public string? Description { get; set; }
         public string? ClinicalEffect { get; set; }
         public string? Management { get; set; }
