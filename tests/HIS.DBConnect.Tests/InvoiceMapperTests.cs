@@ -36,6 +36,13 @@ namespace HIS.DBConnect.Tests
         [InlineData("InvoiceReturnModule", "InvoiceReturnServiceTaxMapper")]
         public void ANullInputGivesNull(string folder, string mapper) => MapperRoundTrip.AssertNullGivesNull(folder, mapper);
 
+        [Theory]
+        [InlineData("InvoiceFormatMapper")]
+        [InlineData("InvoiceTypeMapper")]
+        [InlineData("VoucherTypeMapper")]
+        public void AMasterDtoLeftAtItsDefaultsKeepsTheEntityDefaults(string mapper) =>
+            MapperRoundTrip.AssertEntityDefaultsSurvive("InvoiceMastersModule", mapper);
+
         [Fact]
         public void InvoiceServiceTaxMapperTurnsMissingAmountsIntoZero()
         {

@@ -43,6 +43,20 @@ namespace HIS.DBConnect.Tests
             Assert.Equal(string.Empty, db.OPD_DrugInteractionCheck.Single(c => c.Id == dto.Id).Severity);
         }
 
+        /// <summary>
+        /// The entities' required text members start empty, so a DTO that leaves them out can be stored.
+        /// </summary>
+        [Theory]
+        [InlineData(nameof(OPD_ClinicalNoteMapper))]
+        [InlineData(nameof(OPD_ConsentMapper))]
+        [InlineData(nameof(OPD_FamilyHistoryMapper))]
+        [InlineData(nameof(OPD_ReviewOfSystemsMapper))]
+        [InlineData(nameof(OPD_TeleConsultationParticipantMapper))]
+        [InlineData(nameof(OPD_VisitTimelineMapper))]
+        [InlineData(nameof(OPD_VitalAlertMapper))]
+        public void ADtoLeftAtItsDefaultsKeepsTheEntityDefaults(string mapper) =>
+            MapperRoundTrip.AssertEntityDefaultsSurvive("OPDDetailsModule", mapper);
+
         [Fact]
         public void ADiagnosisMasterMappedWithToEntityIsStoredAndReadBack()
         {

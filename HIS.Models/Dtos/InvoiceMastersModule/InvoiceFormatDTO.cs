@@ -3,7 +3,7 @@ namespace HIS.Models.Dtos.InvoiceMastersModule
     public class InvoiceFormatDTO : BaseDTO
     {
         public Guid Id { get; set; }
-        public string InvoiceFormatName { get; set; }
+        public string InvoiceFormatName { get; set; } = string.Empty;
         public string? InvoiceFormatDisplayName { get; set; }
         public string? InvoiceFormatDescription { get; set; }
         public DateTime StartDate { get; set; }

@@ -3,7 +3,7 @@ namespace HIS.Models.Dtos.InvoiceMastersModule
     public class InvoiceTypeDTO : BaseDTO
     {
         public Guid Id { get; set; }
-        public string InvoiceTypeName { get; set; }
+        public string InvoiceTypeName { get; set; } = string.Empty;
         public string? InvoiceTypeDisplayName { get; set; }
         public string? InvoiceTypeDescription { get; set; }
         public long? VersionNumber { get; set; }

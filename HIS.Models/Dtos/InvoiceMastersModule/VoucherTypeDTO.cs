@@ -3,7 +3,7 @@ namespace HIS.Models.Dtos.InvoiceMastersModule
     public class VoucherTypeDTO : BaseDTO
     {
         public Guid Id { get; set; }
-        public string VoucherTypeName { get; set; }
+        public string VoucherTypeName { get; set; } = string.Empty;
         public string? VoucherTypeDisplayName { get; set; }
         public string? VoucherTypeDescription { get; set; }
         public long? VersionNumber { get; set; }

@@ -4,7 +4,7 @@ namespace HIS.Models.Dtos.OPDDetailsModule
     {
         public Guid Id { get; set; }
         public Guid? OPVisitId { get; set; }
-        public string NoteType { get; set; }
+        public string NoteType { get; set; } = string.Empty;
         public string? NoteText { get; set; }
         public Guid? AuthoredBy { get; set; }
         public DateTime? NoteDateTime { get; set; }

@@ -5,7 +5,7 @@ namespace HIS.Models.Dtos.OPDDetailsModule
         public Guid Id { get; set; }
         public Guid? PatientId { get; set; }
         public Guid? OPVisitId { get; set; }
-        public string ConsentType { get; set; }
+        public string ConsentType { get; set; } = string.Empty;
         public string? ConsentText { get; set; }
         public bool IsConsented { get; set; }
         public DateTime? ConsentedAt { get; set; }

@@ -4,7 +4,7 @@ namespace HIS.Models.Dtos.OPDDetailsModule
     {
         public Guid Id { get; set; }
         public Guid? PatientId { get; set; }
-        public string Relationship { get; set; }
+        public string Relationship { get; set; } = string.Empty;
         public string? Condition { get; set; }
         public Guid? DiagnosisId { get; set; }
         public int? AgeOfOnset { get; set; }

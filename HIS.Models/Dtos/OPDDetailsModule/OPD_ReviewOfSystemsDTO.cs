@@ -4,7 +4,7 @@ namespace HIS.Models.Dtos.OPDDetailsModule
     {
         public Guid Id { get; set; }
         public Guid? OPVisitId { get; set; }
-        public string SystemName { get; set; }
+        public string SystemName { get; set; } = string.Empty;
         public bool? HasSymptoms { get; set; }
         public string? Symptoms { get; set; }
         public string? Notes { get; set; }

@@ -5,7 +5,7 @@ namespace HIS.Models.Dtos.OPDDetailsModule
         public Guid Id { get; set; }
         public Guid? TeleConsultationId { get; set; }
         public Guid? ParticipantId { get; set; }
-        public string ParticipantType { get; set; }
+        public string ParticipantType { get; set; } = string.Empty;
         public DateTime? JoinedAt { get; set; }
         public DateTime? LeftAt { get; set; }
         public bool IsActive { get; set; }

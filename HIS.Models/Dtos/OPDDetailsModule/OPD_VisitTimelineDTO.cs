@@ -4,7 +4,7 @@ namespace HIS.Models.Dtos.OPDDetailsModule
     {
         public Guid Id { get; set; }
         public Guid? OPVisitId { get; set; }
-        public string Stage { get; set; }
+        public string Stage { get; set; } = string.Empty;
         public DateTime? StartTime { get; set; }
         public DateTime? EndTime { get; set; }
         public int? DurationMinutes { get; set; }

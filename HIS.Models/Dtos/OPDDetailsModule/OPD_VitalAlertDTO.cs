@@ -5,9 +5,9 @@ namespace HIS.Models.Dtos.OPDDetailsModule
         public Guid Id { get; set; }
         public Guid? VitalValueId { get; set; }
         public Guid? OPVisitId { get; set; }
-        public string AlertType { get; set; }
-        public string Severity { get; set; }
-        public string Message { get; set; }
+        public string AlertType { get; set; } = string.Empty;
+        public string Severity { get; set; } = string.Empty;
+        public string Message { get; set; } = string.Empty;
         public bool IsAcknowledged { get; set; }
         public Guid? AcknowledgedBy { get; set; }
         public DateTime? AcknowledgedAt { get; set; }
