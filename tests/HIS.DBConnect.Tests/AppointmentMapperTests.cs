@@ -39,11 +39,11 @@ namespace HIS.DBConnect.Tests
         }
 
         /// <summary>
-        /// The Master mappers write the audit fields through a BaseDTO cast after building the DTO.
+        /// The Master mappers carry the entity's audit fields into the DTO.
         /// </summary>
         [Theory]
         [MemberData(nameof(MasterMappers))]
-        public void AuditFieldsWrittenThroughBaseDtoReachTheDto(string folder, string mapper) =>
+        public void AuditFieldsReachTheDto(string folder, string mapper) =>
             MapperRoundTrip.AssertAuditFieldsReachTheDto(MapperRoundTrip.NewMapper(folder, mapper));
 
         public static TheoryData<string, string> MasterMappers => MapperRoundTrip.MappersIn("Master");

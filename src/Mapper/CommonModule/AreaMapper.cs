@@ -1,12 +1,11 @@
 using HIS.DBConnect.Entities.CommonModule;
-using HIS.Models.Dtos;
 using HIS.Models.Dtos.CommonModule;
 using HIS.Models.Interface;
 
 namespace HIS.DBConnect.Mapper.CommonModule;
 
 /// <summary>
-/// Copies an Area both ways. CityId is copied as a raw key, and audit fields go through BaseDTO.
+/// Copies an Area both ways. CityId is copied as a raw key.
 /// </summary>
 public class AreaMapper : IEntityMapper<Area, AreaDTO>
 {
@@ -15,8 +14,7 @@ public class AreaMapper : IEntityMapper<Area, AreaDTO>
     /// </summary>
     public AreaDTO ToDto(Area entity)
     {
-        // The audit fields are assigned after construction through the BaseDTO cast.
-        var dto = new AreaDTO
+        return new AreaDTO
         {
             Id = entity.Id,
             AreaName = entity.AreaName,
@@ -31,14 +29,12 @@ public class AreaMapper : IEntityMapper<Area, AreaDTO>
             IsActive = entity.IsActive,
             IsDelete = entity.IsDelete,
             TenantId = entity.TenantId,
-            EntityId = entity.EntityId
+            EntityId = entity.EntityId,
+            CreatedBy = entity.CreatedBy,
+            CreatedOn = entity.CreatedOn,
+            ModifyBy = entity.ModifyBy,
+            ModifyOn = entity.ModifyOn
         };
-        ((BaseDTO)dto).CreatedBy = entity.CreatedBy;
-        ((BaseDTO)dto).CreatedOn = entity.CreatedOn;
-        ((BaseDTO)dto).ModifyBy = entity.ModifyBy;
-        ((BaseDTO)dto).ModifyOn = entity.ModifyOn;
-        // The audit values sit on the BaseDTO members, which is where ToEntity reads them.
-        return dto;
     }
 
     /// <summary>
@@ -64,10 +60,10 @@ public class AreaMapper : IEntityMapper<Area, AreaDTO>
             TenantId = dto.TenantId,
             EntityId = dto.EntityId
             ,
-            CreatedBy = ((BaseDTO)dto).CreatedBy,
-            CreatedOn = ((BaseDTO)dto).CreatedOn,
-            ModifyBy = ((BaseDTO)dto).ModifyBy,
-            ModifyOn = ((BaseDTO)dto).ModifyOn
+            CreatedBy = dto.CreatedBy,
+            CreatedOn = dto.CreatedOn,
+            ModifyBy = dto.ModifyBy,
+            ModifyOn = dto.ModifyOn
         };
     }
 }

@@ -1,14 +1,11 @@
 using HIS.DBConnect.Entities.ConfigModule;
-using HIS.Models.Dtos;
 using HIS.Models.Dtos.ConfigModule;
 using HIS.Models.Interface;
 
 namespace HIS.DBConnect.Mapper.ConfigModule;
 
 /// <summary>
-/// Unlike the CRM mappers, the audit fields are read and written through a BaseDTO cast. The cast
-/// makes the BaseDTO members the ones used, even where ConfigMasterDTO declares same-named members
-/// that hide them.
+/// Copies a ConfigMaster both ways, audit fields included.
 /// </summary>
 public class ConfigMasterMapper : IEntityMapper<ConfigMaster, ConfigMasterDTO>
 {
@@ -17,8 +14,7 @@ public class ConfigMasterMapper : IEntityMapper<ConfigMaster, ConfigMasterDTO>
     /// </summary>
     public ConfigMasterDTO ToDto(ConfigMaster entity)
     {
-        // The audit fields are left out of the initializer and set after it through BaseDTO.
-        var dto = new ConfigMasterDTO
+        return new ConfigMasterDTO
         {
             Id = entity.Id,
             ConfigMasterName = entity.ConfigMasterName,
@@ -39,19 +35,16 @@ public class ConfigMasterMapper : IEntityMapper<ConfigMaster, ConfigMasterDTO>
             IsActive = entity.IsActive,
             IsDelete = entity.IsDelete,
             TenantId = entity.TenantId,
-            EntityId = entity.EntityId
+            EntityId = entity.EntityId,
+            CreatedBy = entity.CreatedBy,
+            CreatedOn = entity.CreatedOn,
+            ModifyBy = entity.ModifyBy,
+            ModifyOn = entity.ModifyOn
         };
-        ((BaseDTO)dto).CreatedBy = entity.CreatedBy;
-        ((BaseDTO)dto).CreatedOn = entity.CreatedOn;
-        ((BaseDTO)dto).ModifyBy = entity.ModifyBy;
-        ((BaseDTO)dto).ModifyOn = entity.ModifyOn;
-        // All four audit values have been set on the BaseDTO members by this point.
-        return dto;
     }
 
     /// <summary>
-    /// Audit values are read from the BaseDTO members, matching where ToDto writes them, so a round
-    /// trip keeps them.
+    /// Audit values are read from the members ToDto writes, so a round trip keeps them.
     /// </summary>
     public ConfigMaster ToEntity(ConfigMasterDTO dto)
     {
@@ -77,10 +70,10 @@ public class ConfigMasterMapper : IEntityMapper<ConfigMaster, ConfigMasterDTO>
             IsDelete = dto.IsDelete,
             TenantId = dto.TenantId,
             EntityId = dto.EntityId,
-            CreatedBy = ((BaseDTO)dto).CreatedBy,
-            CreatedOn = ((BaseDTO)dto).CreatedOn,
-            ModifyBy = ((BaseDTO)dto).ModifyBy,
-            ModifyOn = ((BaseDTO)dto).ModifyOn
+            CreatedBy = dto.CreatedBy,
+            CreatedOn = dto.CreatedOn,
+            ModifyBy = dto.ModifyBy,
+            ModifyOn = dto.ModifyOn
         };
     }
 }

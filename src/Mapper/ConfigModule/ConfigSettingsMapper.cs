@@ -1,5 +1,4 @@
 using HIS.DBConnect.Entities.ConfigModule;
-using HIS.Models.Dtos;
 using HIS.Models.Dtos.ConfigModule;
 using HIS.Models.Interface;
 
@@ -43,10 +42,10 @@ public class ConfigSettingsMapper : IEntityMapper<ConfigSettings, ConfigSettings
             IsDelete = dto.IsDelete,
             TenantId = dto.TenantId,
             EntityId = dto.EntityId,
-            CreatedBy = ((BaseDTO)dto).CreatedBy,
-            CreatedOn = ((BaseDTO)dto).CreatedOn,
-            ModifyBy = ((BaseDTO)dto).ModifyBy,
-            ModifyOn = ((BaseDTO)dto).ModifyOn
+            CreatedBy = dto.CreatedBy,
+            CreatedOn = dto.CreatedOn,
+            ModifyBy = dto.ModifyBy,
+            ModifyOn = dto.ModifyOn
         };
     }
 
@@ -56,9 +55,7 @@ public class ConfigSettingsMapper : IEntityMapper<ConfigSettings, ConfigSettings
     public ConfigSettingsDTO ToDto(ConfigSettings entity)
     {
         if (entity == null) return null;
-        // Audit fields are set after construction through BaseDTO, so they land on the base
-        // members that ToEntity reads.
-        var dto = new ConfigSettingsDTO
+        return new ConfigSettingsDTO
         {
             Id = entity.Id,
             ConfigMasterId = entity.ConfigMasterId,
@@ -80,13 +77,11 @@ public class ConfigSettingsMapper : IEntityMapper<ConfigSettings, ConfigSettings
             IsActive = entity.IsActive,
             IsDelete = entity.IsDelete,
             TenantId = entity.TenantId,
-            EntityId = entity.EntityId
+            EntityId = entity.EntityId,
+            CreatedBy = entity.CreatedBy,
+            CreatedOn = entity.CreatedOn,
+            ModifyBy = entity.ModifyBy,
+            ModifyOn = entity.ModifyOn
         };
-        ((BaseDTO)dto).CreatedBy = entity.CreatedBy;
-        ((BaseDTO)dto).CreatedOn = entity.CreatedOn;
-        ((BaseDTO)dto).ModifyBy = entity.ModifyBy;
-        ((BaseDTO)dto).ModifyOn = entity.ModifyOn;
-        // The four audit values have been copied through the BaseDTO cast before returning.
-        return dto;
     }
 }

@@ -1,13 +1,11 @@
 using HIS.DBConnect.Entities.ConfigModule;
-using HIS.Models.Dtos;
 using HIS.Models.Dtos.ConfigModule;
 using HIS.Models.Interface;
 
 namespace HIS.DBConnect.Mapper.ConfigModule;
 
 /// <summary>
-/// Copies a ConfigType both ways, with audit fields going through BaseDTO so the base members are
-/// the ones used.
+/// Copies a ConfigType both ways, audit fields included.
 /// </summary>
 public class ConfigTypeMapper : IEntityMapper<ConfigType, ConfigTypeDTO>
 {
@@ -17,8 +15,7 @@ public class ConfigTypeMapper : IEntityMapper<ConfigType, ConfigTypeDTO>
     /// </summary>
     public ConfigTypeDTO ToDto(ConfigType entity)
     {
-        // The audit fields are not in this initializer and are assigned below through the cast.
-        var dto = new ConfigTypeDTO
+        return new ConfigTypeDTO
         {
             Id = entity.Id,
             ConfigTypeName = entity.ConfigTypeName,
@@ -32,18 +29,16 @@ public class ConfigTypeMapper : IEntityMapper<ConfigType, ConfigTypeDTO>
             IsActive = entity.IsActive,
             IsDelete = entity.IsDelete,
             TenantId = entity.TenantId,
-            EntityId = entity.EntityId
+            EntityId = entity.EntityId,
+            CreatedBy = entity.CreatedBy,
+            CreatedOn = entity.CreatedOn,
+            ModifyBy = entity.ModifyBy,
+            ModifyOn = entity.ModifyOn
         };
-        ((BaseDTO)dto).CreatedBy = entity.CreatedBy;
-        ((BaseDTO)dto).CreatedOn = entity.CreatedOn;
-        ((BaseDTO)dto).ModifyBy = entity.ModifyBy;
-        ((BaseDTO)dto).ModifyOn = entity.ModifyOn;
-        // The DTO now carries the audit values on its BaseDTO members.
-        return dto;
     }
 
     /// <summary>
-    /// Reads audit values from the BaseDTO members, matching ToDto, so a round trip keeps them.
+    /// Reads audit values from the members ToDto writes, so a round trip keeps them.
     /// </summary>
     public ConfigType ToEntity(ConfigTypeDTO dto)
     {
@@ -62,10 +57,10 @@ public class ConfigTypeMapper : IEntityMapper<ConfigType, ConfigTypeDTO>
             IsDelete = dto.IsDelete,
             TenantId = dto.TenantId,
             EntityId = dto.EntityId,
-            CreatedBy = ((BaseDTO)dto).CreatedBy,
-            CreatedOn = ((BaseDTO)dto).CreatedOn,
-            ModifyBy = ((BaseDTO)dto).ModifyBy,
-            ModifyOn = ((BaseDTO)dto).ModifyOn
+            CreatedBy = dto.CreatedBy,
+            CreatedOn = dto.CreatedOn,
+            ModifyBy = dto.ModifyBy,
+            ModifyOn = dto.ModifyOn
         };
     }
 }

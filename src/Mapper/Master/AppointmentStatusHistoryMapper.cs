@@ -1,4 +1,3 @@
-using HIS.Models.Dtos;
 using HIS.Models.Dtos.AppointmentModule;
 using HIS.Models.Interface;
 using HIS.DBConnect.Entities.AppointmentModule;
@@ -17,9 +16,7 @@ namespace HIS.DBConnect.Mapper.Master
         /// </summary>
         public AppointmentStatusHistoryDTO ToDto(AppointmentStatusHistory entity)
         {
-            // The audit stamps are assigned after construction via BaseDTO, so they target the
-            // base members even where the DTO declares same-named properties.
-            var dto = new AppointmentStatusHistoryDTO
+            return new AppointmentStatusHistoryDTO
             {
                 Id = entity.Id,
                 AppointmentId = entity.AppointmentId,
@@ -29,13 +26,12 @@ namespace HIS.DBConnect.Mapper.Master
                 IsActive = entity.IsActive,
                 IsDelete = entity.IsDelete,
                 TenantId = entity.TenantId,
-                EntityId = entity.EntityId
+                EntityId = entity.EntityId,
+                CreatedBy = entity.CreatedBy,
+                CreatedOn = entity.CreatedOn,
+                ModifyBy = entity.ModifyBy,
+                ModifyOn = entity.ModifyOn
             };
-            ((BaseDTO)dto).CreatedBy = entity.CreatedBy;
-            ((BaseDTO)dto).CreatedOn = entity.CreatedOn;
-            ((BaseDTO)dto).ModifyBy = entity.ModifyBy;
-            ((BaseDTO)dto).ModifyOn = entity.ModifyOn;
-            return dto;
         }
 
         /// <summary>
@@ -55,10 +51,10 @@ namespace HIS.DBConnect.Mapper.Master
                 IsDelete = dto.IsDelete,
                 TenantId = dto.TenantId,
                 EntityId = dto.EntityId,
-                CreatedBy = ((BaseDTO)dto).CreatedBy,
-                CreatedOn = ((BaseDTO)dto).CreatedOn,
-                ModifyBy = ((BaseDTO)dto).ModifyBy,
-                ModifyOn = ((BaseDTO)dto).ModifyOn
+                CreatedBy = dto.CreatedBy,
+                CreatedOn = dto.CreatedOn,
+                ModifyBy = dto.ModifyBy,
+                ModifyOn = dto.ModifyOn
             };
         }
     }

@@ -1,4 +1,3 @@
-using HIS.Models.Dtos;
 using HIS.Models.Dtos.CommonModule.Master;
 using HIS.Models.Interface;
 using HIS.DBConnect.Entities.CommonModule;
@@ -18,9 +17,7 @@ namespace HIS.DBConnect.Mapper.Master
         /// </summary>
         public DiscountMasterDTO ToDto(DiscountMaster entity)
         {
-            // Audit values are set after the initializer through BaseDTO, so they reach the base
-            // members.
-            var dto = new DiscountMasterDTO
+            return new DiscountMasterDTO
             {
                 Id = entity.Id,
                 DiscountName = entity.DiscountName,
@@ -36,13 +33,12 @@ namespace HIS.DBConnect.Mapper.Master
                 IsActive = entity.IsActive,
                 IsDelete = entity.IsDelete,
                 TenantId = entity.TenantId,
-                EntityId = entity.EntityId
+                EntityId = entity.EntityId,
+                CreatedBy = entity.CreatedBy,
+                CreatedOn = entity.CreatedOn,
+                ModifyBy = entity.ModifyBy,
+                ModifyOn = entity.ModifyOn
             };
-            ((BaseDTO)dto).CreatedBy = entity.CreatedBy;
-            ((BaseDTO)dto).CreatedOn = entity.CreatedOn;
-            ((BaseDTO)dto).ModifyBy = entity.ModifyBy;
-            ((BaseDTO)dto).ModifyOn = entity.ModifyOn;
-            return dto;
         }
 
         /// <summary>
@@ -68,10 +64,10 @@ namespace HIS.DBConnect.Mapper.Master
                 IsDelete = dto.IsDelete,
                 TenantId = dto.TenantId,
                 EntityId = dto.EntityId,
-                CreatedBy = ((BaseDTO)dto).CreatedBy,
-                CreatedOn = ((BaseDTO)dto).CreatedOn,
-                ModifyBy = ((BaseDTO)dto).ModifyBy,
-                ModifyOn = ((BaseDTO)dto).ModifyOn
+                CreatedBy = dto.CreatedBy,
+                CreatedOn = dto.CreatedOn,
+                ModifyBy = dto.ModifyBy,
+                ModifyOn = dto.ModifyOn
             };
         }
     }
