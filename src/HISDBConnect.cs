@@ -379,7 +379,7 @@ namespace HIS.DBConnect
         public DbSet<LeadScoringRule> CrmLeadScoringRules { get; set; }
         public DbSet<CrmWorkflow> CrmWorkflows { get; set; }
         public DbSet<CrmAccount> CrmAccounts { get; set; }
-        public DbSet<HIS.DBConnect.Entities.CRMModule.Lead> CrmLeads { get; set; }
+        public DbSet<Lead> CrmLeads { get; set; }
         public DbSet<CrmAuditTrail> CrmAuditTrails { get; set; }
         public DbSet<CrmLeadDocument> CrmLeadDocuments { get; set; }
         public DbSet<CrmLeadAssignmentRule> CrmLeadAssignmentRules { get; set; }
@@ -388,15 +388,15 @@ namespace HIS.DBConnect
         public DbSet<CrmImportBatch> CrmImportBatches { get; set; }
 
         // CRM Contact & Deals Module
-        public DbSet<HIS.DBConnect.Entities.CRMModule.CrmContact> CrmContacts { get; set; }
-        public DbSet<HIS.DBConnect.Entities.CRMModule.Deal> CrmDeals { get; set; }
-        public DbSet<HIS.DBConnect.Entities.CRMModule.CrmActivity> CrmActivities { get; set; }
-        public DbSet<HIS.DBConnect.Entities.CRMModule.LeadNote> CrmLeadNotes { get; set; }
-        public DbSet<HIS.DBConnect.Entities.CRMModule.LeadTag> CrmLeadTags { get; set; }
-        public DbSet<HIS.DBConnect.Entities.CRMModule.ContactTag> CrmContactTags { get; set; }
-        public DbSet<HIS.DBConnect.Entities.CRMModule.DealTag> CrmDealTags { get; set; }
-        public DbSet<HIS.DBConnect.Entities.CRMModule.CustomFieldValue> CrmCustomFieldValues { get; set; }
-        public DbSet<HIS.DBConnect.Entities.CRMModule.LeadScoreHistory> CrmLeadScoreHistory { get; set; }
+        public DbSet<CrmContact> CrmContacts { get; set; }
+        public DbSet<Deal> CrmDeals { get; set; }
+        public DbSet<CrmActivity> CrmActivities { get; set; }
+        public DbSet<LeadNote> CrmLeadNotes { get; set; }
+        public DbSet<LeadTag> CrmLeadTags { get; set; }
+        public DbSet<ContactTag> CrmContactTags { get; set; }
+        public DbSet<DealTag> CrmDealTags { get; set; }
+        public DbSet<CustomFieldValue> CrmCustomFieldValues { get; set; }
+        public DbSet<LeadScoreHistory> CrmLeadScoreHistory { get; set; }
 
         // CRM Healthcare / Referral
         public DbSet<ReferringDoctor> CrmReferringDoctors { get; set; }
