@@ -30,7 +30,7 @@ namespace HIS.DBConnect.Tests
         public void ANullInputGivesNull(string folder, string mapper) => MapperRoundTrip.AssertNullGivesNull(folder, mapper);
 
         [Fact]
-        public void AuditFieldsWrittenThroughBaseDtoReachTheDto() =>
+        public void WaitlistAuditFieldsReachTheDto() =>
             MapperRoundTrip.AssertAuditFieldsReachTheDto(new OPD_WaitlistMapper());
 
         [Fact]

@@ -1,4 +1,3 @@
-using HIS.Models.Dtos;
 using HIS.Models.Dtos.OPDDetailsModule;
 using HIS.Models.Interface;
 using HIS.DBConnect.Entities.OPDDetailsModule;
@@ -18,9 +17,7 @@ namespace HIS.DBConnect.Mapper.OPDDetailsModule
         /// </summary>
         public OPD_WaitlistDTO ToDto(OPD_Waitlist entity)
         {
-            // The audit fields are set after the initializer through a BaseDTO cast. That cast
-            // writes the base members even if the DTO declares properties with the same names.
-            var dto = new OPD_WaitlistDTO
+            return new OPD_WaitlistDTO
             {
                 Id = entity.Id,
                 PatientId = entity.PatientId,
@@ -33,13 +30,12 @@ namespace HIS.DBConnect.Mapper.OPDDetailsModule
                 IsActive = entity.IsActive,
                 IsDelete = entity.IsDelete,
                 TenantId = entity.TenantId,
-                EntityId = entity.EntityId
+                EntityId = entity.EntityId,
+                CreatedBy = entity.CreatedBy,
+                CreatedOn = entity.CreatedOn,
+                ModifyBy = entity.ModifyBy,
+                ModifyOn = entity.ModifyOn
             };
-            ((BaseDTO)dto).CreatedBy = entity.CreatedBy;
-            ((BaseDTO)dto).CreatedOn = entity.CreatedOn;
-            ((BaseDTO)dto).ModifyBy = entity.ModifyBy;
-            ((BaseDTO)dto).ModifyOn = entity.ModifyOn;
-            return dto;
         }
 
         /// <summary>
@@ -63,10 +59,10 @@ namespace HIS.DBConnect.Mapper.OPDDetailsModule
                 IsDelete = dto.IsDelete,
                 TenantId = dto.TenantId,
                 EntityId = dto.EntityId,
-                CreatedBy = ((BaseDTO)dto).CreatedBy,
-                CreatedOn = ((BaseDTO)dto).CreatedOn,
-                ModifyBy = ((BaseDTO)dto).ModifyBy,
-                ModifyOn = ((BaseDTO)dto).ModifyOn
+                CreatedBy = dto.CreatedBy,
+                CreatedOn = dto.CreatedOn,
+                ModifyBy = dto.ModifyBy,
+                ModifyOn = dto.ModifyOn
             };
         }
     }

@@ -1,5 +1,4 @@
 using HIS.DBConnect.Entities.OPDMasterModule;
-using HIS.Models.Dtos;
 using HIS.Models.Dtos.OPDMasterModule;
 using HIS.Models.Interface;
 
@@ -14,9 +13,7 @@ namespace HIS.DBConnect.Mapper.OPDMasterModule
     {
         public OPD_AssessmentMasterDTO ToDto(OPD_AssessmentMaster entity)
         {
-            // The BaseDTO casts below make sure CreatedBy, CreatedOn, ModifyBy and ModifyOn are
-            // read from the base members rather than any same-named members the DTO declares.
-            var dto = new OPD_AssessmentMasterDTO
+            return new OPD_AssessmentMasterDTO
             {
                 Id = entity.Id,
                 Code = entity.Code,
@@ -28,13 +25,12 @@ namespace HIS.DBConnect.Mapper.OPDMasterModule
                 IsActive = entity.IsActive,
                 IsDelete = entity.IsDelete,
                 TenantId = entity.TenantId,
-                EntityId = entity.EntityId
+                EntityId = entity.EntityId,
+                CreatedBy = entity.CreatedBy,
+                CreatedOn = entity.CreatedOn,
+                ModifyBy = entity.ModifyBy,
+                ModifyOn = entity.ModifyOn
             };
-            ((BaseDTO)dto).CreatedBy = entity.CreatedBy;
-            ((BaseDTO)dto).CreatedOn = entity.CreatedOn;
-            ((BaseDTO)dto).ModifyBy = entity.ModifyBy;
-            ((BaseDTO)dto).ModifyOn = entity.ModifyOn;
-            return dto;
         }
 
         /// <summary>
@@ -54,10 +50,10 @@ namespace HIS.DBConnect.Mapper.OPDMasterModule
             IsDelete = dto.IsDelete,
             TenantId = dto.TenantId,
             EntityId = dto.EntityId,
-            CreatedBy = ((BaseDTO)dto).CreatedBy,
-            CreatedOn = ((BaseDTO)dto).CreatedOn,
-            ModifyBy = ((BaseDTO)dto).ModifyBy,
-            ModifyOn = ((BaseDTO)dto).ModifyOn
+            CreatedBy = dto.CreatedBy,
+            CreatedOn = dto.CreatedOn,
+            ModifyBy = dto.ModifyBy,
+            ModifyOn = dto.ModifyOn
         };
     }
 }

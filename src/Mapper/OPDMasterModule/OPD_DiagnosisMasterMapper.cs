@@ -1,5 +1,4 @@
 using HIS.DBConnect.Entities.OPDMasterModule;
-using HIS.Models.Dtos;
 using HIS.Models.Dtos.OPDMasterModule;
 using HIS.Models.Interface;
 
@@ -13,9 +12,7 @@ namespace HIS.DBConnect.Mapper.OPDMasterModule
     {
         public OPD_DiagnosisMasterDTO ToDto(OPD_DiagnosisMaster entity)
         {
-            // Audit fields are written through a BaseDTO cast after construction so that the base
-            // members get them.
-            var dto = new OPD_DiagnosisMasterDTO
+            return new OPD_DiagnosisMasterDTO
             {
                 Id = entity.Id,
                 ICDCode = entity.ICDCode,
@@ -23,13 +20,12 @@ namespace HIS.DBConnect.Mapper.OPDMasterModule
                 IsActive = entity.IsActive,
                 IsDelete = entity.IsDelete,
                 TenantId = entity.TenantId,
-                EntityId = entity.EntityId
+                EntityId = entity.EntityId,
+                CreatedBy = entity.CreatedBy,
+                CreatedOn = entity.CreatedOn,
+                ModifyBy = entity.ModifyBy,
+                ModifyOn = entity.ModifyOn
             };
-            ((BaseDTO)dto).CreatedBy = entity.CreatedBy;
-            ((BaseDTO)dto).CreatedOn = entity.CreatedOn;
-            ((BaseDTO)dto).ModifyBy = entity.ModifyBy;
-            ((BaseDTO)dto).ModifyOn = entity.ModifyOn;
-            return dto;
         }
 
         /// <summary>
@@ -44,10 +40,10 @@ namespace HIS.DBConnect.Mapper.OPDMasterModule
             IsDelete = dto.IsDelete,
             TenantId = dto.TenantId,
             EntityId = dto.EntityId,
-            CreatedBy = ((BaseDTO)dto).CreatedBy,
-            CreatedOn = ((BaseDTO)dto).CreatedOn,
-            ModifyBy = ((BaseDTO)dto).ModifyBy,
-            ModifyOn = ((BaseDTO)dto).ModifyOn
+            CreatedBy = dto.CreatedBy,
+            CreatedOn = dto.CreatedOn,
+            ModifyBy = dto.ModifyBy,
+            ModifyOn = dto.ModifyOn
         };
     }
 }

@@ -1,5 +1,4 @@
 using HIS.DBConnect.Entities.OPDMasterModule;
-using HIS.Models.Dtos;
 using HIS.Models.Dtos.OPDMasterModule;
 using HIS.Models.Interface;
 
@@ -14,9 +13,7 @@ namespace HIS.DBConnect.Mapper.OPDMasterModule
     {
         public OPD_FrequencyMasterDTO ToDto(OPD_FrequencyMaster entity)
         {
-            // Audit values go through a BaseDTO cast so that the base members are set rather than
-            // any same-named members on the DTO.
-            var dto = new OPD_FrequencyMasterDTO
+            return new OPD_FrequencyMasterDTO
             {
                 Id = entity.Id,
                 Code = entity.Code,
@@ -27,13 +24,12 @@ namespace HIS.DBConnect.Mapper.OPDMasterModule
                 IsActive = entity.IsActive,
                 IsDelete = entity.IsDelete,
                 TenantId = entity.TenantId,
-                EntityId = entity.EntityId
+                EntityId = entity.EntityId,
+                CreatedBy = entity.CreatedBy,
+                CreatedOn = entity.CreatedOn,
+                ModifyBy = entity.ModifyBy,
+                ModifyOn = entity.ModifyOn
             };
-            ((BaseDTO)dto).CreatedBy = entity.CreatedBy;
-            ((BaseDTO)dto).CreatedOn = entity.CreatedOn;
-            ((BaseDTO)dto).ModifyBy = entity.ModifyBy;
-            ((BaseDTO)dto).ModifyOn = entity.ModifyOn;
-            return dto;
         }
 
         /// <summary>
@@ -52,10 +48,10 @@ namespace HIS.DBConnect.Mapper.OPDMasterModule
             IsDelete = dto.IsDelete,
             TenantId = dto.TenantId,
             EntityId = dto.EntityId,
-            CreatedBy = ((BaseDTO)dto).CreatedBy,
-            CreatedOn = ((BaseDTO)dto).CreatedOn,
-            ModifyBy = ((BaseDTO)dto).ModifyBy,
-            ModifyOn = ((BaseDTO)dto).ModifyOn
+            CreatedBy = dto.CreatedBy,
+            CreatedOn = dto.CreatedOn,
+            ModifyBy = dto.ModifyBy,
+            ModifyOn = dto.ModifyOn
         };
     }
 }

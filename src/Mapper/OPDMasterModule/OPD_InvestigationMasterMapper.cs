@@ -1,5 +1,4 @@
 using HIS.DBConnect.Entities.OPDMasterModule;
-using HIS.Models.Dtos;
 using HIS.Models.Dtos.OPDMasterModule;
 using HIS.Models.Interface;
 
@@ -13,8 +12,7 @@ namespace HIS.DBConnect.Mapper.OPDMasterModule
     {
         public OPD_InvestigationMasterDTO ToDto(OPD_InvestigationMaster entity)
         {
-            // BaseDTO casts make sure the audit fields are set on the base members of the DTO.
-            var dto = new OPD_InvestigationMasterDTO
+            return new OPD_InvestigationMasterDTO
             {
                 Id = entity.Id,
                 Code = entity.Code,
@@ -23,13 +21,12 @@ namespace HIS.DBConnect.Mapper.OPDMasterModule
                 IsActive = entity.IsActive,
                 IsDelete = entity.IsDelete,
                 TenantId = entity.TenantId,
-                EntityId = entity.EntityId
+                EntityId = entity.EntityId,
+                CreatedBy = entity.CreatedBy,
+                CreatedOn = entity.CreatedOn,
+                ModifyBy = entity.ModifyBy,
+                ModifyOn = entity.ModifyOn
             };
-            ((BaseDTO)dto).CreatedBy = entity.CreatedBy;
-            ((BaseDTO)dto).CreatedOn = entity.CreatedOn;
-            ((BaseDTO)dto).ModifyBy = entity.ModifyBy;
-            ((BaseDTO)dto).ModifyOn = entity.ModifyOn;
-            return dto;
         }
 
         /// <summary>
@@ -45,10 +42,10 @@ namespace HIS.DBConnect.Mapper.OPDMasterModule
             IsDelete = dto.IsDelete,
             TenantId = dto.TenantId,
             EntityId = dto.EntityId,
-            CreatedBy = ((BaseDTO)dto).CreatedBy,
-            CreatedOn = ((BaseDTO)dto).CreatedOn,
-            ModifyBy = ((BaseDTO)dto).ModifyBy,
-            ModifyOn = ((BaseDTO)dto).ModifyOn
+            CreatedBy = dto.CreatedBy,
+            CreatedOn = dto.CreatedOn,
+            ModifyBy = dto.ModifyBy,
+            ModifyOn = dto.ModifyOn
         };
     }
 }

@@ -1,5 +1,4 @@
 using HIS.DBConnect.Entities.OPDMasterModule;
-using HIS.Models.Dtos;
 using HIS.Models.Dtos.OPDMasterModule;
 using HIS.Models.Interface;
 
@@ -13,9 +12,7 @@ namespace HIS.DBConnect.Mapper.OPDMasterModule
     {
         public OPD_ProcedureMasterDTO ToDto(OPD_ProcedureMaster entity)
         {
-            // The BaseDTO casts place the audit values on the base members, not on any same-named
-            // members of the DTO.
-            var dto = new OPD_ProcedureMasterDTO
+            return new OPD_ProcedureMasterDTO
             {
                 Id = entity.Id,
                 Code = entity.Code,
@@ -25,13 +22,12 @@ namespace HIS.DBConnect.Mapper.OPDMasterModule
                 IsActive = entity.IsActive,
                 IsDelete = entity.IsDelete,
                 TenantId = entity.TenantId,
-                EntityId = entity.EntityId
+                EntityId = entity.EntityId,
+                CreatedBy = entity.CreatedBy,
+                CreatedOn = entity.CreatedOn,
+                ModifyBy = entity.ModifyBy,
+                ModifyOn = entity.ModifyOn
             };
-            ((BaseDTO)dto).CreatedBy = entity.CreatedBy;
-            ((BaseDTO)dto).CreatedOn = entity.CreatedOn;
-            ((BaseDTO)dto).ModifyBy = entity.ModifyBy;
-            ((BaseDTO)dto).ModifyOn = entity.ModifyOn;
-            return dto;
         }
 
         /// <summary>
@@ -49,10 +45,10 @@ namespace HIS.DBConnect.Mapper.OPDMasterModule
             IsDelete = dto.IsDelete,
             TenantId = dto.TenantId,
             EntityId = dto.EntityId,
-            CreatedBy = ((BaseDTO)dto).CreatedBy,
-            CreatedOn = ((BaseDTO)dto).CreatedOn,
-            ModifyBy = ((BaseDTO)dto).ModifyBy,
-            ModifyOn = ((BaseDTO)dto).ModifyOn
+            CreatedBy = dto.CreatedBy,
+            CreatedOn = dto.CreatedOn,
+            ModifyBy = dto.ModifyBy,
+            ModifyOn = dto.ModifyOn
         };
     }
 }
